@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine, not the engine: only what the plug-ins and the example call.
+namespace UnityEngine{
+	public class Component : Object {
+		public GameObject gameObject { get; internal set; }
+	}
+}
