@@ -12,7 +12,7 @@ namespace VALDATEC.StartApp{
 		/// </summary>
 		int currentEndStage = 1;
 		/// <summary>
-		/// Attempts left until MAX_TRY; ShowBanner resets it to 0, so each reset allows three
+		/// Banner attempts made toward MAX_TRY; ShowBanner resets it to 0, so each reset allows three
 		/// tries.
 		/// </summary>
 		int currentTryBanner = 1;
